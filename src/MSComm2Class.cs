@@ -14,4 +14,6 @@ public class MSComm2Class : IMSComm, MSComm2, DMSCommEvents_Event
     [DispId(-552), TypeLibFunc((System.Int16)64)]
     [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
     public virtual extern void AboutBox();
+
+    public virtual extern event DMSCommEvents_OnCommEventHandler OnComm;
 }

@@ -1,0 +1,37 @@
+namespace MSCommLib;
+
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+internal sealed partial class DMSCommEvents_EventProvider
+{
+    /// <summary>
+    /// Unadvises every sink still in the list and releases the connection point. No exception leaves it.
+    /// </summary>
+    public void Finalize()
+    {
+        bool flag = default;
+        try
+        {
+            Monitor.Enter((object)this, ref flag);
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (DMSCommEvents_SinkHelper dMSCommEvents_SinkHelper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(dMSCommEvents_SinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            }
+        }
+        catch (Exception)
+        {
+        }
+        finally
+        {
+            if (flag)
+            {
+                Monitor.Exit((object)this);
+            }
+        }
+    }
+}
