@@ -1,5 +1,6 @@
 namespace MSCommLib.Tests;
 
+using System;
 using Xunit;
 public class ConstantsTests
 {
@@ -8,22 +9,10 @@ public class ConstantsTests
     {
         Assert.Equal(1003, (int)CommEventConstants.comEventDSRTO);
         Assert.Equal(1008, (int)CommEventConstants.comEventRxOver);
-        Assert.Equal(
-            new[]
-            {
-                (int)CommEventConstants.comEventBreak, (int)CommEventConstants.comEventCTSTO,
-                (int)CommEventConstants.comEventDSRTO, (int)CommEventConstants.comEventFrame,
-                (int)CommEventConstants.comEventOverrun, (int)CommEventConstants.comEventCDTO,
-                (int)CommEventConstants.comEventRxOver, (int)CommEventConstants.comEventRxParity,
-                (int)CommEventConstants.comEventTxFull, (int)CommEventConstants.comEventDCB,
-            },
-            new[]
-            {
-                (int)ErrorConstants.comBreak, (int)ErrorConstants.comCTSTO, (int)ErrorConstants.comDSRTO,
-                (int)ErrorConstants.comFrame, (int)ErrorConstants.comOverrun, (int)ErrorConstants.comCDTO,
-                (int)ErrorConstants.comRxOver, (int)ErrorConstants.comRxParity, (int)ErrorConstants.comTxFull,
-                (int)ErrorConstants.comDCB,
-            });
+        foreach (CommEventConstants value in Enum.GetValues<CommEventConstants>())
+        {
+            Assert.Equal((int)value, (int)Enum.Parse<ErrorConstants>(value.ToString().Replace("comEvent", "com")));
+        }
         Assert.Equal(new[] { 0, 1, 2, 3 }, new[]
         {
             (int)HandshakeConstants.comNone, (int)HandshakeConstants.comXOnXoff,
