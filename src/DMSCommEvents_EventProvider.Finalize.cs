@@ -5,10 +5,16 @@ using System.Runtime.InteropServices;
 using System.Threading;
 internal sealed partial class DMSCommEvents_EventProvider
 {
+    ~DMSCommEvents_EventProvider()
+    {
+        this.ReleaseConnectionPoint();
+    }
+
     /// <summary>
     /// Unadvises every sink still in the list and releases the connection point. No exception leaves it.
+    /// Runs from Dispose, or from the finalizer when the provider is collected undisposed.
     /// </summary>
-    public void Finalize()
+    private void ReleaseConnectionPoint()
     {
         bool flag = default;
         try

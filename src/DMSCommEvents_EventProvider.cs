@@ -121,7 +121,7 @@ internal sealed partial class DMSCommEvents_EventProvider : DMSCommEvents_Event,
     }
     public void Dispose()
     {
-        this.Finalize();
+        this.ReleaseConnectionPoint();
         GC.SuppressFinalize(this);
     }
 }
