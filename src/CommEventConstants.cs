@@ -10,13 +10,13 @@ public enum CommEventConstants
     /// 1008. No member is 1005.
     /// </summary>
     comEventBreak = 1001,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comEventCTSTO = 1002,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comEventDSRTO,
     comEventFrame,
     comEventOverrun = 1006,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comEventCDTO = 1007,
     comEventRxOver,
     comEventRxParity,

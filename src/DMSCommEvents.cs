@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Dispatch-only source interface; OnComm is raised as DISPID 1.
 /// </summary>
-[ComImport, InterfaceType((short)2), Guid("648A5602-2C6E-101B-82B6-000000000014"), TypeLibType(4112)]
+[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("648A5602-2C6E-101B-82B6-000000000014"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 public interface DMSCommEvents
 {
     [DispId(1)]

@@ -1,7 +1,7 @@
 namespace MSCommLib;
 
 using System.Runtime.InteropServices;
-[TypeLibType((System.Int16)0x10), ClassInterface((short)0)]
+[TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
 public sealed class DMSCommEvents_SinkHelper : DMSCommEvents
 {
     public DMSCommEvents_OnCommEventHandler m_OnCommDelegate;

@@ -23,24 +23,24 @@ public enum ErrorConstants
     /// Hidden members count on from the one before, so comCTSTO is 1002 and comRxOver is 1008,
     /// matching CommEventConstants.
     /// </summary>
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comBreak = 1001,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comCTSTO,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comDSRTO,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comFrame,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comOverrun = 1006,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comCDTO = 1007,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comRxOver,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comRxParity,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comTxFull,
-    [TypeLibVar(64)]
+    [TypeLibVar(TypeLibVarFlags.FHidden)]
     comDCB,
 }

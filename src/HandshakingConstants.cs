@@ -1,7 +1,7 @@
 namespace MSCommLib;
 
 using System.Runtime.InteropServices;
-[Guid("4B4B0391-6897-11CF-953F-0020AFC28C3B"), TypeLibType((System.Int16)0x10)]
+[Guid("4B4B0391-6897-11CF-953F-0020AFC28C3B"), TypeLibType(TypeLibTypeFlags.FHidden)]
 public enum HandshakingConstants
 {
     /// <summary>

@@ -8,10 +8,10 @@ using System.Reflection;
 /// Names DMSCommEvents as the event source in a double-null-terminated list. ClassInterface 0 means
 /// no class interface is generated.
 /// </summary>
-[ComImport, DefaultMember("_CommPort"), ClassInterface((short)0), ComSourceInterfaces("MSCommLib.DMSCommEvents\0\0"), Guid("F6565773-FA54-45E9-941C-2505E54D5710"), TypeLibType((System.Int16)54)]
+[ComImport, DefaultMember("_CommPort"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MSCommLib.DMSCommEvents\0\0"), Guid("F6565773-FA54-45E9-941C-2505E54D5710"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FControl)]
 public class MSComm2Class : IMSComm, MSComm2, DMSCommEvents_Event
 {
-    [DispId(-552), TypeLibFunc((System.Int16)64)]
+    [DispId(-552), TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall), PreserveSig]
     public virtual extern void AboutBox();
 
