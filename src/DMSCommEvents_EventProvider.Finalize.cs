@@ -16,10 +16,10 @@ internal sealed partial class DMSCommEvents_EventProvider
     /// </summary>
     private void ReleaseConnectionPoint()
     {
-        bool flag = default;
+        bool lockTaken = false;
         try
         {
-            Monitor.Enter((object)this, ref flag);
+            Monitor.Enter(this, ref lockTaken);
             if (this.m_ConnectionPoint != null)
             {
                 foreach (DMSCommEvents_SinkHelper dMSCommEvents_SinkHelper in this.m_aEventSinkHelpers)
@@ -34,9 +34,9 @@ internal sealed partial class DMSCommEvents_EventProvider
         }
         finally
         {
-            if (flag)
+            if (lockTaken)
             {
-                Monitor.Exit((object)this);
+                Monitor.Exit(this);
             }
         }
     }

@@ -41,18 +41,18 @@ internal sealed partial class DMSCommEvents_EventProvider : DMSCommEvents_Event,
 				20
         });
         ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out iConnectionPoint);
-        this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+        this.m_ConnectionPoint = iConnectionPoint;
         this.m_aEventSinkHelpers = new ArrayList();
     }
     public event DMSCommEvents_OnCommEventHandler OnComm
     {
         add
         {
-            bool flag = default;
+            bool lockTaken = false;
             try
             {
                 // Both accessors lock on this, so changes to the sink list are serialized.
-                Monitor.Enter((object)this, ref flag);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -68,18 +68,18 @@ internal sealed partial class DMSCommEvents_EventProvider : DMSCommEvents_Event,
             }
             finally
             {
-                if (flag)
+                if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
         remove
         {
-            bool flag = default;
+            bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref flag);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -108,9 +108,9 @@ internal sealed partial class DMSCommEvents_EventProvider : DMSCommEvents_Event,
             }
             finally
             {
-                if (flag)
+                if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
